@@ -1,5 +1,9 @@
 namespace ui {
+	using System;
 	using System.Drawing;
+	using System.Drawing.Imaging;
+	using System.IO;
+	using System.Linq;
 	using System.Windows.Forms;
 	
 	public partial class EnvConfigForm : Form
@@ -722,6 +726,302 @@ namespace ui {
 			this.Keyboard3Button2.Name = "Keyboard3Button2";
 			this.Keyboard3Button2.Size = new System.Drawing.Size(40, 40);
 			this.Keyboard3Button2.TabIndex = 11;
+		}
+		
+		/// <summary>
+		/// The slots of a controller in the order of the settings' arrays.
+		/// </summary>
+		private static readonly string[] Slots = { "Up", "Down", "Left", "Right", "Button1", "Button2", "Button3", "Button4", "Button5", "Button6", "Button7", "Button8" };
+		
+		private readonly string path;
+		private readonly Button[] KeyboardButtons, JoypadButtons, TenkeyButtons;
+		private readonly CheckBox[] KeyboardSuccCheckBoxes, JoypadSuccCheckBoxes;
+		private readonly RadioButton[] SoundQualityRadioButtons;
+		private readonly Timer JoypadTimer = new Timer();
+		private readonly ContextMenuStrip ChoiceMenu = new ContextMenuStrip();
+		private Button WaitingButton;
+		
+		public EnvConfigForm(string path) {
+			this.InitializeComponent();
+			this.path = path;
+			this.GraphicsFullscreenModeComboBox.Items.AddRange(new object[] { "640x480", "800x600", "1024x768" });
+			this.SoundQualityRadioButtons = new RadioButton[] { this.SoundQualityNoneRadioButton, this.SoundQualityLowRadioButton, this.SoundQualityMiddleRadioButton, this.SoundQualityHighRadioButton };
+			this.KeyboardButtons = this.FindSlots<Button>("Keyboard", "");
+			this.KeyboardSuccCheckBoxes = this.FindSlots<CheckBox>("Keyboard", "SuccCheckBox");
+			this.JoypadButtons = this.FindSlots<Button>("Joypad", "");
+			this.JoypadSuccCheckBoxes = this.FindSlots<CheckBox>("Joypad", "SuccCheckBox");
+			this.TenkeyButtons = Enumerable.Range(0, 10).Select(digit => (Button)this.Controls.Find("Tenkey" + digit + "Button", true)[0]).ToArray();
+			foreach (Button button in this.KeyboardButtons.Concat(this.TenkeyButtons).Concat(new Button[] { this.ScreenCaptureShortcutButton, this.MovieCaptureShortcutButton })) {
+				button.Click += new System.EventHandler(this.KeyButton_Click);
+			}
+			foreach (Button button in this.JoypadButtons) {
+				button.Click += new System.EventHandler(this.JoypadButton_Click);
+			}
+			this.JoypadTimer.Interval = 50;
+			this.JoypadTimer.Tick += new System.EventHandler(this.JoypadTimer_Tick);
+			
+			EnvConfig config = EnvConfig.Load(path);
+			this.ShowSystem(config);
+			this.ShowGraphics(config);
+			this.ShowSound(config);
+			this.ShowKeyboard(config);
+			this.ShowJoypad(config);
+			this.ShowMisc(config);
+			this.ShowTenkey(config);
+		}
+		
+		private T[] FindSlots<T>(string kind, string suffix) where T : Control {
+			return Enumerable.Range(0, 48).Select(i => {
+				string slot = Slots[i % 12];
+				string name = kind + (i / 12 + 1) + slot + (suffix != "" || slot.StartsWith("Button") ? suffix : "Button");
+				return (T)this.Controls.Find(name, true)[0];
+			}).ToArray();
+		}
+		
+		private void ShowSystem(EnvConfig config) {
+			this.BackgroundRunCheckBox.Checked = config.BackgroundRun;
+		}
+		
+		private void ShowGraphics(EnvConfig config) {
+			this.GraphicsFullscreenModeComboBox.SelectedItem = config.FullscreenMode;
+		}
+		
+		private void ShowSound(EnvConfig config) {
+			this.SoundQualityRadioButtons[config.SoundQuality].Checked = true;
+			this.SoundVolumeTrackBar.Value = config.SoundVolume;
+			this.FDDSeekSoundCheckBox.Checked = config.FDDSeekSound;
+		}
+		
+		private void ShowKeyboard(EnvConfig config) {
+			for (int i = 0; i < 48; i++) {
+				SetKey(this.KeyboardButtons[i], config.KeyboardKeys[i]);
+				this.KeyboardSuccCheckBoxes[i].Checked = config.KeyboardSucc[i];
+			}
+		}
+		
+		private void ShowJoypad(EnvConfig config) {
+			this.EnableJoypadCheckBox.Checked = config.EnableJoypad;
+			for (int i = 0; i < 48; i++) {
+				SetJoypadButton(this.JoypadButtons[i], config.JoypadButtons[i]);
+				this.JoypadSuccCheckBoxes[i].Checked = config.JoypadSucc[i];
+			}
+		}
+		
+		private void ShowMisc(EnvConfig config) {
+			this.EnableQuickSaveCheckBox.Checked = config.EnableQuickSave;
+			SetKey(this.ScreenCaptureShortcutButton, config.ScreenCaptureKey);
+			this.ScreenCaptureConfigButton.Tag = config.ScreenCaptureFormat;
+			this.ScreenCapturePathTextBox.Text = config.ScreenCapturePath;
+			SetKey(this.MovieCaptureShortcutButton, config.MovieCaptureKey);
+			this.MovieCaptureResizeCheckBox.Checked = config.MovieCaptureResize;
+			this.MovieCaptureResizeWidthTextBox.Text = config.MovieCaptureWidth.ToString();
+			this.MovieCaptureResizeHeightTextBox.Text = config.MovieCaptureHeight.ToString();
+			this.MovieCaptureVideoConfigButton.Tag = config.MovieCaptureVideoCodec;
+			this.MovieCaptureSoundConfigButton.Tag = config.MovieCaptureSoundFormat;
+			this.MovieCapturePathTextBox.Text = config.MovieCapturePath;
+		}
+		
+		private void ShowTenkey(EnvConfig config) {
+			for (int digit = 0; digit < 10; digit++) {
+				SetKey(this.TenkeyButtons[digit], config.TenkeyKeys[digit]);
+			}
+		}
+		
+		private static void SetKey(Button button, Keys key) {
+			button.Tag = key;
+			button.Text = key == Keys.None ? "" : key.ToString();
+		}
+		
+		private static void SetJoypadButton(Button button, int number) {
+			button.Tag = number;
+			button.Text = number == 0 ? "" : number.ToString();
+		}
+		
+		/// <summary>
+		/// Writes what the controls hold to the settings file; false, with nothing written, when the movie size is not valid.
+		/// </summary>
+		private bool Apply() {
+			int width, height;
+			if (!int.TryParse(this.MovieCaptureResizeWidthTextBox.Text, out width) || width <= 0
+				|| !int.TryParse(this.MovieCaptureResizeHeightTextBox.Text, out height) || height <= 0) {
+				MessageBox.Show(this, "動画サイズには1以上の整数を入力してください。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return false;
+			}
+			EnvConfig config = new EnvConfig();
+			config.BackgroundRun = this.BackgroundRunCheckBox.Checked;
+			config.FullscreenMode = (string)this.GraphicsFullscreenModeComboBox.SelectedItem;
+			config.SoundQuality = Array.FindIndex(this.SoundQualityRadioButtons, radioButton => radioButton.Checked);
+			config.SoundVolume = this.SoundVolumeTrackBar.Value;
+			config.FDDSeekSound = this.FDDSeekSoundCheckBox.Checked;
+			config.KeyboardKeys = this.KeyboardButtons.Select(button => (Keys)button.Tag).ToArray();
+			config.KeyboardSucc = this.KeyboardSuccCheckBoxes.Select(checkBox => checkBox.Checked).ToArray();
+			config.EnableJoypad = this.EnableJoypadCheckBox.Checked;
+			config.JoypadButtons = this.JoypadButtons.Select(button => (int)button.Tag).ToArray();
+			config.JoypadSucc = this.JoypadSuccCheckBoxes.Select(checkBox => checkBox.Checked).ToArray();
+			config.EnableQuickSave = this.EnableQuickSaveCheckBox.Checked;
+			config.ScreenCaptureKey = (Keys)this.ScreenCaptureShortcutButton.Tag;
+			config.ScreenCaptureFormat = (string)this.ScreenCaptureConfigButton.Tag;
+			config.ScreenCapturePath = this.ScreenCapturePathTextBox.Text;
+			config.MovieCaptureKey = (Keys)this.MovieCaptureShortcutButton.Tag;
+			config.MovieCaptureResize = this.MovieCaptureResizeCheckBox.Checked;
+			config.MovieCaptureWidth = width;
+			config.MovieCaptureHeight = height;
+			config.MovieCaptureVideoCodec = (string)this.MovieCaptureVideoConfigButton.Tag;
+			config.MovieCaptureSoundFormat = (string)this.MovieCaptureSoundConfigButton.Tag;
+			config.MovieCapturePath = this.MovieCapturePathTextBox.Text;
+			config.TenkeyKeys = this.TenkeyButtons.Select(button => (Keys)button.Tag).ToArray();
+			config.Save(this.path);
+			return true;
+		}
+		
+		private void ApplyButton_Click(object sender, EventArgs e) {
+			this.Apply();
+		}
+		
+		private void OKButton_Click(object sender, EventArgs e) {
+			if (this.Apply()) {
+				this.DialogResult = DialogResult.OK;
+				this.Close();
+			}
+		}
+		
+		private void CancelButton_Click(object sender, EventArgs e) {
+			this.DialogResult = DialogResult.Cancel;
+			this.Close();
+		}
+		
+		private void EnvConfigForm_FormClosed(object sender, FormClosedEventArgs e) {
+			this.JoypadTimer.Stop();
+		}
+		
+		private void ResetSystemButton_Click(object sender, EventArgs e) {
+			this.ShowSystem(new EnvConfig());
+		}
+		
+		private void ResetGraphicsButton_Click(object sender, EventArgs e) {
+			this.ShowGraphics(new EnvConfig());
+		}
+		
+		private void ResetSoundButton_Click(object sender, EventArgs e) {
+			this.ShowSound(new EnvConfig());
+		}
+		
+		private void ResetKeyboardButton_Click(object sender, EventArgs e) {
+			this.ShowKeyboard(new EnvConfig());
+		}
+		
+		private void ResetJoypadButton_Click(object sender, EventArgs e) {
+			this.ShowJoypad(new EnvConfig());
+		}
+		
+		private void ResetMiscButton_Click(object sender, EventArgs e) {
+			this.ShowMisc(new EnvConfig());
+		}
+		
+		private void ResetTenkeyButton_Click(object sender, EventArgs e) {
+			this.ShowTenkey(new EnvConfig());
+		}
+		
+		private void SoundVolumeTrackBar_ValueChanged(object sender, EventArgs e) {
+			this.SoundVolumeLabel.Text = this.SoundVolumeTrackBar.Value + "%";
+		}
+		
+		/// <summary>
+		/// Makes the button wait for the key or pad button to assign to it; only one button waits at a time.
+		/// </summary>
+		private void Wait(Button button) {
+			this.StopWaiting();
+			this.WaitingButton = button;
+			button.BackColor = SystemColors.Highlight;
+		}
+		
+		private void StopWaiting() {
+			this.JoypadTimer.Stop();
+			if (this.WaitingButton != null) {
+				this.WaitingButton.BackColor = SystemColors.Control;
+				this.WaitingButton = null;
+			}
+		}
+		
+		private void KeyButton_Click(object sender, EventArgs e) {
+			this.Wait((Button)sender);
+		}
+		
+		private void JoypadButton_Click(object sender, EventArgs e) {
+			this.Wait((Button)sender);
+			this.JoypadTimer.Start();
+		}
+		
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+			if (this.WaitingButton == null || this.JoypadTimer.Enabled) {
+				return base.ProcessCmdKey(ref msg, keyData);
+			}
+			SetKey(this.WaitingButton, keyData & Keys.KeyCode);
+			this.StopWaiting();
+			return true;
+		}
+		
+		private void JoypadTimer_Tick(object sender, EventArgs e) {
+			int number = Joypad.GetPressedButton(Array.IndexOf(this.JoypadButtons, this.WaitingButton) / 12);
+			if (number != 0) {
+				SetJoypadButton(this.WaitingButton, number);
+				this.StopWaiting();
+			}
+		}
+		
+		private static void ChooseFolder(TextBox textBox) {
+			using (FolderBrowserDialog dialog = new FolderBrowserDialog()) {
+				dialog.SelectedPath = textBox.Text;
+				if (dialog.ShowDialog(textBox.FindForm()) == DialogResult.OK) {
+					textBox.Text = dialog.SelectedPath;
+				}
+			}
+		}
+		
+		private void ScreenCapturePathButton_Click(object sender, EventArgs e) {
+			ChooseFolder(this.ScreenCapturePathTextBox);
+		}
+		
+		private void MovieCapturePathButton_Click(object sender, EventArgs e) {
+			ChooseFolder(this.MovieCapturePathTextBox);
+		}
+		
+		/// <summary>
+		/// Lists the choices in a menu under the button, the button's current one (its Tag) checked; the one picked becomes its Tag.
+		/// </summary>
+		private void ShowChoiceMenu(Button button, string[] choices) {
+			this.ChoiceMenu.Items.Clear();
+			foreach (string choice in choices) {
+				ToolStripMenuItem item = new ToolStripMenuItem(choice);
+				item.Checked = choice == (string)button.Tag;
+				item.Click += delegate { button.Tag = choice; };
+				this.ChoiceMenu.Items.Add(item);
+			}
+			this.ChoiceMenu.Show(button, new Point(0, button.Height));
+		}
+		
+		private void ScreenCaptureConfigButton_Click(object sender, EventArgs e) {
+			this.ShowChoiceMenu(this.ScreenCaptureConfigButton, ImageCodecInfo.GetImageEncoders().Select(codec => codec.FormatDescription).ToArray());
+		}
+		
+		private void MovieCaptureVideoConfigButton_Click(object sender, EventArgs e) {
+			this.ShowChoiceMenu(this.MovieCaptureVideoConfigButton, Codecs.Video);
+		}
+		
+		private void MovieCaptureSoundConfigButton_Click(object sender, EventArgs e) {
+			this.ShowChoiceMenu(this.MovieCaptureSoundConfigButton, Codecs.Sound);
+		}
+		
+		private void ResetQuickSaveButton_Click(object sender, EventArgs e) {
+			if (MessageBox.Show(this, "クイックセーブを初期化します。よろしいですか？", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) {
+				return;
+			}
+			string folder = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(this.path)), "QuickSave");
+			if (Directory.Exists(folder)) {
+				foreach (string file in Directory.GetFiles(folder)) {
+					File.Delete(file);
+				}
+			}
 		}
 	}
 }
