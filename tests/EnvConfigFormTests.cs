@@ -176,5 +176,62 @@ namespace tests
 				Assert.False(dialog.Form.Visible);
 			}
 		}
+		[Fact]
+		public void ApplyWritesNothingWhenTheMovieSizeIsNotAWholeNumberAboveZero() {
+			foreach (string[] size in new[] { new[] { "0", "240" }, new[] { "320", "abc" } }) {
+				using (Dialog dialog = new Dialog()) {
+					dialog.Get<TextBox>("MovieCaptureResizeWidthTextBox").Text = size[0];
+					dialog.Get<TextBox>("MovieCaptureResizeHeightTextBox").Text = size[1];
+					bool said = false;
+					using (Timer closer = new Timer()) {
+						closer.Tick += delegate {
+							foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form != dialog.Form).ToArray()) {
+								said = true;
+								box.Close();
+							}
+						};
+						closer.Start();
+						dialog.Click("OKButton");
+					}
+					Assert.True(said);
+					Assert.False(File.Exists(dialog.File));
+					Assert.True(dialog.Form.Visible);
+				}
+			}
+		}
+
+		[Fact]
+		public void EachPagesResetRestoresThatPageOnly() {
+			var pages = new[] {
+				Tuple.Create<string, Func<EnvConfig, string>>("ResetSystemButton", config => config.BackgroundRun.ToString()),
+				Tuple.Create<string, Func<EnvConfig, string>>("ResetGraphicsButton", config => config.FullscreenMode),
+				Tuple.Create<string, Func<EnvConfig, string>>("ResetSoundButton", config => config.SoundQuality + " " + config.SoundVolume + " " + config.FDDSeekSound),
+				Tuple.Create<string, Func<EnvConfig, string>>("ResetKeyboardButton", config => config.KeyboardKeys[12] + " " + config.KeyboardSucc[4]),
+				Tuple.Create<string, Func<EnvConfig, string>>("ResetJoypadButton", config => config.EnableJoypad + " " + config.JoypadButtons[17] + " " + config.JoypadSucc[17]),
+				Tuple.Create<string, Func<EnvConfig, string>>("ResetMiscButton", config => config.EnableQuickSave + " " + config.ScreenCaptureKey + " " + config.ScreenCaptureFormat + " " + config.ScreenCapturePath
+					+ " " + config.MovieCaptureKey + " " + config.MovieCaptureResize + " " + config.MovieCaptureWidth + " " + config.MovieCaptureHeight
+					+ " " + config.MovieCaptureVideoCodec + " " + config.MovieCaptureSoundFormat + " " + config.MovieCapturePath),
+				Tuple.Create<string, Func<EnvConfig, string>>("ResetTenkeyButton", config => config.TenkeyKeys[8].ToString()),
+			};
+			foreach (var page in pages) {
+				using (Dialog dialog = new Dialog(Changed())) {
+					string written = File.ReadAllText(dialog.File);
+					dialog.Click(page.Item1);
+					Assert.Equal(written, File.ReadAllText(dialog.File));
+					dialog.Click("ApplyButton");
+					foreach (var other in pages) {
+						Assert.Equal(other.Item2(other == page ? new EnvConfig() : Changed()), other.Item2(dialog.Saved()));
+					}
+				}
+			}
+		}
+
+		[Fact]
+		public void TheVolumeLabelFollowsTheTrackBar() {
+			using (Dialog dialog = new Dialog()) {
+				dialog.Get<TrackBar>("SoundVolumeTrackBar").Value = 25;
+				Assert.Equal("25%", dialog.Get<Label>("SoundVolumeLabel").Text);
+			}
+		}
 	}
 }
