@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -58,6 +60,14 @@ namespace tests
 			for (DateTime end = DateTime.Now.AddSeconds(1); !condition() && DateTime.Now < end; ) {
 				Application.DoEvents();
 			}
+		}
+
+		/// <summary>
+		/// The items of the menu that the dialog last showed under a button.
+		/// </summary>
+		public ToolStripMenuItem[] Menu() {
+			ContextMenuStrip menu = (ContextMenuStrip)typeof(EnvConfigForm).GetField("ChoiceMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this.Form);
+			return menu.Items.Cast<ToolStripMenuItem>().ToArray();
 		}
 
 		public EnvConfig Saved() {
@@ -231,6 +241,100 @@ namespace tests
 			using (Dialog dialog = new Dialog()) {
 				dialog.Get<TrackBar>("SoundVolumeTrackBar").Value = 25;
 				Assert.Equal("25%", dialog.Get<Label>("SoundVolumeLabel").Text);
+			}
+		}
+		[Fact]
+		public void AClickedButtonTakesTheNextKeyPressed() {
+			using (Dialog dialog = new Dialog()) {
+				dialog.Click("Keyboard2UpButton");
+				Assert.Equal(SystemColors.Highlight, dialog.Get<Button>("Keyboard2UpButton").BackColor);
+				dialog.Press(Keys.W);
+				Assert.Equal("W", dialog.Get<Button>("Keyboard2UpButton").Text);
+				Assert.Equal(SystemColors.Control, dialog.Get<Button>("Keyboard2UpButton").BackColor);
+				dialog.Click("Tenkey8Button");
+				dialog.Press(Keys.D8);
+				dialog.Click("ScreenCaptureShortcutButton");
+				dialog.Press(Keys.Escape);
+				dialog.Click("MovieCaptureShortcutButton");
+				dialog.Press(Keys.Tab);
+				dialog.Press(Keys.Q);
+				dialog.Click("ApplyButton");
+				EnvConfig saved = dialog.Saved();
+				Assert.Equal(Keys.W, saved.KeyboardKeys[12]);
+				Assert.Equal(Keys.D8, saved.TenkeyKeys[8]);
+				Assert.Equal(Keys.Escape, saved.ScreenCaptureKey);
+				Assert.Equal(Keys.Tab, saved.MovieCaptureKey);
+				Assert.DoesNotContain(Keys.Q, saved.KeyboardKeys.Concat(saved.TenkeyKeys));
+			}
+		}
+
+		[Fact]
+		public void AClickedPadSlotTakesTheFirstButtonHeldOnItsPad() {
+			using (Dialog dialog = new Dialog()) {
+				Button slot = dialog.Get<Button>("Joypad2Button1");
+				dialog.Click("Joypad2Button1");
+				dialog.Press(Keys.A);
+				try {
+					Joypad.Press(0, 7);
+					Joypad.Press(1, 5);
+					dialog.RunUntil(() => slot.Text != "");
+				} finally {
+					Joypad.Press(0, 0);
+					Joypad.Press(1, 0);
+				}
+				Assert.Equal("5", slot.Text);
+				dialog.Click("ApplyButton");
+				Assert.Equal(5, dialog.Saved().JoypadButtons[16]);
+			}
+		}
+
+		[Fact]
+		public void ASecondClickMovesTheWaiting() {
+			using (Dialog dialog = new Dialog()) {
+				dialog.Click("Joypad1UpButton");
+				dialog.Click("Keyboard1UpButton");
+				dialog.Click("Keyboard1DownButton");
+				Assert.Equal(SystemColors.Control, dialog.Get<Button>("Keyboard1UpButton").BackColor);
+				dialog.Press(Keys.S);
+				try {
+					Joypad.Press(0, 2);
+					dialog.RunUntil(() => false);
+				} finally {
+					Joypad.Press(0, 0);
+				}
+				Assert.Equal("Up", dialog.Get<Button>("Keyboard1UpButton").Text);
+				Assert.Equal("S", dialog.Get<Button>("Keyboard1DownButton").Text);
+				Assert.Equal("", dialog.Get<Button>("Joypad1UpButton").Text);
+			}
+		}
+
+		[Fact]
+		public void AFormatPickedFromTheMenuIsWhatApplyWrites() {
+			using (Dialog dialog = new Dialog()) {
+				dialog.Click("ScreenCaptureConfigButton");
+				ToolStripMenuItem[] items = dialog.Menu();
+				Assert.Equal(ImageCodecInfo.GetImageEncoders().Select(codec => codec.FormatDescription), items.Select(item => item.Text));
+				Assert.Equal(new[] { "PNG" }, items.Where(item => item.Checked).Select(item => item.Text));
+				items.Single(item => item.Text == "JPEG").PerformClick();
+				dialog.Click("ScreenCaptureConfigButton");
+				Assert.Equal(new[] { "JPEG" }, dialog.Menu().Where(item => item.Checked).Select(item => item.Text));
+				dialog.Click("ApplyButton");
+				Assert.Equal("JPEG", dialog.Saved().ScreenCaptureFormat);
+			}
+		}
+
+		[Fact]
+		public void TheMovieMenusListTheCodecsWithTheCurrentOneChecked() {
+			using (Dialog dialog = new Dialog(Changed())) {
+				dialog.Click("MovieCaptureVideoConfigButton");
+				Assert.Equal(Codecs.Video, dialog.Menu().Select(item => item.Text));
+				Assert.Equal(new[] { Codecs.Video[1] }, dialog.Menu().Where(item => item.Checked).Select(item => item.Text));
+				dialog.Click("MovieCaptureSoundConfigButton");
+				Assert.Equal(Codecs.Sound, dialog.Menu().Select(item => item.Text));
+				Assert.Equal(new[] { Codecs.Sound[1] }, dialog.Menu().Where(item => item.Checked).Select(item => item.Text));
+				dialog.Menu()[2].PerformClick();
+				dialog.Click("ApplyButton");
+				Assert.Equal(Codecs.Sound[2], dialog.Saved().MovieCaptureSoundFormat);
 			}
 		}
 	}
