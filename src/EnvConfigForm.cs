@@ -770,6 +770,9 @@ namespace ui {
 			this.ShowTenkey(config);
 		}
 		
+		/// <summary>
+		/// The 48 slot buttons of the keyboard or pad page (KeyboardNUpButton ... KeyboardNButton8), or their check boxes when the suffix is "SuccCheckBox".
+		/// </summary>
 		private T[] FindSlots<T>(string kind, string suffix) where T : Control {
 			return Enumerable.Range(0, 48).Select(i => {
 				string slot = Slots[i % 12];
@@ -969,21 +972,21 @@ namespace ui {
 			}
 		}
 		
-		private static void ChooseFolder(TextBox textBox) {
+		private void ChooseFolder(TextBox textBox) {
 			using (FolderBrowserDialog dialog = new FolderBrowserDialog()) {
 				dialog.SelectedPath = textBox.Text;
-				if (dialog.ShowDialog(textBox.FindForm()) == DialogResult.OK) {
+				if (dialog.ShowDialog(this) == DialogResult.OK) {
 					textBox.Text = dialog.SelectedPath;
 				}
 			}
 		}
 		
 		private void ScreenCapturePathButton_Click(object sender, EventArgs e) {
-			ChooseFolder(this.ScreenCapturePathTextBox);
+			this.ChooseFolder(this.ScreenCapturePathTextBox);
 		}
 		
 		private void MovieCapturePathButton_Click(object sender, EventArgs e) {
-			ChooseFolder(this.MovieCapturePathTextBox);
+			this.ChooseFolder(this.MovieCapturePathTextBox);
 		}
 		
 		/// <summary>
