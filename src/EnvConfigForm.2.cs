@@ -925,7 +925,7 @@ namespace ui
 			// Joypad1Button5SuccCheckBox
 			
 			this.Joypad1Button5SuccCheckBox.AutoSize = true;
-			this.Joypad1Button5SuccCheckBox.Location = new System.Drawing.Point(183, 44);
+			this.Joypad1Button5SuccCheckBox.Location = new System.Drawing.Point(228, 44);
 			this.Joypad1Button5SuccCheckBox.Name = "Joypad1Button5SuccCheckBox";
 			this.Joypad1Button5SuccCheckBox.Size = new System.Drawing.Size(15, 14);
 			this.Joypad1Button5SuccCheckBox.TabIndex = 18;
@@ -935,7 +935,7 @@ namespace ui
 			// Joypad1Button7SuccCheckBox
 			
 			this.Joypad1Button7SuccCheckBox.AutoSize = true;
-			this.Joypad1Button7SuccCheckBox.Location = new System.Drawing.Point(228, 44);
+			this.Joypad1Button7SuccCheckBox.Location = new System.Drawing.Point(183, 44);
 			this.Joypad1Button7SuccCheckBox.Name = "Joypad1Button7SuccCheckBox";
 			this.Joypad1Button7SuccCheckBox.Size = new System.Drawing.Size(15, 14);
 			this.Joypad1Button7SuccCheckBox.TabIndex = 19;

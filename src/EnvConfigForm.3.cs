@@ -240,14 +240,14 @@ public partial class EnvConfigForm : System.Windows.Forms.Form {
         Joypad2Button2SuccCheckBox.TabIndex = 23;
         Joypad2Button2SuccCheckBox.UseVisualStyleBackColor = true;
         Joypad2Button5SuccCheckBox.AutoSize = true;
-        Joypad2Button5SuccCheckBox.Location = new System.Drawing.Point(183, 44);
+        Joypad2Button5SuccCheckBox.Location = new System.Drawing.Point(228, 44);
         Joypad2Button5SuccCheckBox.Name = "Joypad2Button5SuccCheckBox";
         Joypad2Button5SuccCheckBox.Size = new System.Drawing.Size(15, 14);
         Joypad2Button5SuccCheckBox.TabIndex = 18;
         Joypad2Button5SuccCheckBox.UseVisualStyleBackColor = true;
         Joypad2Button5SuccCheckBox.Visible = false;
         Joypad2Button7SuccCheckBox.AutoSize = true;
-        Joypad2Button7SuccCheckBox.Location = new System.Drawing.Point(228, 44);
+        Joypad2Button7SuccCheckBox.Location = new System.Drawing.Point(183, 44);
         Joypad2Button7SuccCheckBox.Name = "Joypad2Button7SuccCheckBox";
         Joypad2Button7SuccCheckBox.Size = new System.Drawing.Size(15, 14);
         Joypad2Button7SuccCheckBox.TabIndex = 19;

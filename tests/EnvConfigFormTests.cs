@@ -285,6 +285,10 @@ namespace tests
 				Assert.Equal("5", slot.Text);
 				dialog.Click("ApplyButton");
 				Assert.Equal(5, dialog.Saved().JoypadButtons[16]);
+				foreach (string name in new[] { "Keyboard1", "Keyboard2", "Joypad1", "Joypad2" }.SelectMany(page => new[] { page + "Button5", page + "Button7" })) {
+					Rectangle bounds = dialog.Get<Button>(name).Bounds;
+					Assert.InRange(dialog.Get<CheckBox>(name + "SuccCheckBox").Left, bounds.Left, bounds.Right);
+				}
 			}
 		}
 
